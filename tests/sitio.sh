@@ -7,7 +7,8 @@ export PORT=${PORT:-8181} EVENTLOG=$(mktemp -d)
 sitio=$!
 trap 'kill $sitio 2>/dev/null; wait $sitio; rm -rf "$EVENTLOG" "$EVENTLOG.log"' EXIT
 for i in $(seq 120); do
-  curl -s -o /dev/null "http://127.0.0.1:$PORT/" && break
+  # nginx responde 502 hasta que el host de Mono atiende.
+  [ "$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:$PORT/")" = 404 ] && break
   sleep 1
 done
 rm -rf "$EVENTLOG"/*
