@@ -43,11 +43,11 @@ namespace ASP
       {
         if (((exc.Message) != null))
         {
-          mensaje_ = (exc.Message.ToString());
+          mensaje_ = exc.Message;
         }
         if (((exc.StackTrace) != null))
         {
-          traza_ = (exc.StackTrace.ToString());
+          traza_ = exc.StackTrace;
         }
       }
 
