@@ -58,7 +58,7 @@ namespace ASP
       {
         System.Diagnostics.EventLog.WriteEntry("Sample_WebApp", cuerpo_, System.Diagnostics.EventLogEntryType.Error);
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         // ud no hace nada si hay error en tiempo de  ejecución
       }
